@@ -1,0 +1,9 @@
+using UnityEngine;
+
+public class Item : ScriptableObject
+{
+    public Sprite Icon;
+    public int Amount;
+
+    public void ChangeItemAmount(int amount) => Amount += amount;
+}
