@@ -34,11 +34,18 @@ public class ValentineOfferContent : HolidayOfferBehaviour
         item1AmountLbl.SetText("x" + itemInOffer1Amount.ToString());
         item2AmountLbl.SetText("x" + itemInOffer2Amount.ToString());
 
-        // Start reads crewMemberInOffer, itemInOffer1 and itemInOffer2 without null checks,
-        // although OnBought tolerates null for each of them.
-        crewImage.sprite = crewMemberInOffer.GetExtraInfo().Icon;
-        item1Image.sprite = itemInOffer1.Icon;
-        item2Image.sprite = itemInOffer2.Icon;
+        if (crewMemberInOffer != null)
+        {
+            crewImage.sprite = crewMemberInOffer.GetExtraInfo().Icon;
+        }
+        if (itemInOffer1 != null)
+        {
+            item1Image.sprite = itemInOffer1.Icon;
+        }
+        if (itemInOffer2 != null)
+        {
+            item2Image.sprite = itemInOffer2.Icon;
+        }
     }
 
     public override void OnBought()
